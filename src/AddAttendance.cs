@@ -644,7 +644,7 @@ namespace calsalary
 
         private void lostFocus(object sender, EventArgs e)
         {
-            string value = this.mealAlloance.Text;
+            string value = ((UITextBox)sender).Text;
             verifyValueChange(value);
 
         }

@@ -371,7 +371,7 @@ namespace calsalary
             // 
             // cAnnualLeave
             // 
-            this.cAnnualLeave.DataPropertyName = "AnnualLeave";
+            this.cAnnualLeave.DataPropertyName = "AdjustLeave";
             this.cAnnualLeave.HeaderText = "调休假(天)";
             this.cAnnualLeave.MinimumWidth = 8;
             this.cAnnualLeave.Name = "cAnnualLeave";

@@ -99,9 +99,9 @@ namespace calsalary
         /// </summary>
         public void getAttendanceList()
         {
-            // offsize here is the zero-based page number, not a row count: page 3 gives 2.
-            // btnNext_Click passes a row offset instead.
-            int offsize = (this.currentPageNo - 1);
+            // offsize is the row offset of the page, as AttendanceDb reads it and btnNext_Click
+            // passes it: page 3 gives 30 with a page size of 15.
+            int offsize = (this.currentPageNo - 1) * Config.getPageSize();
             // The binding source is cleared first so rows from the previous page do not remain. If
             // the paged query returns null, the grid shows nothing.
             attendanceBind.Clear();

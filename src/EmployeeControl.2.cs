@@ -193,7 +193,7 @@ namespace calsalary
             // so only button cells in data rows open the dialog.
             if (employeeListGV.Columns[e.ColumnIndex].Name == "employeeRedactBtn" && e.RowIndex >= 0)
             {
-                AddEmployee dlg = new AddEmployee(this, MethodKind.Edit);
+                AddEmployee dlg = new AddEmployee(this, OparateType.update);
                 // The employee id is read from column 1 and unboxed straight to long, so that
                 // column must hold a boxed long; any other numeric type throws
                 // InvalidCastException.
@@ -242,7 +242,7 @@ namespace calsalary
         /// <summary>
         /// 设置部门搜索数据源
         /// </summary>
-        private void setDempartmentSelectList()
+        internal static void setDempartmentSelectList(UIComboBox comboBox)
         {
             DepartmentService departmentService = new DepartmentService();
             var list = new List<SimpleDepartments>();
@@ -253,25 +253,11 @@ namespace calsalary
 
             // Member names must match the SimpleDepartments property names exactly, since binding
             // looks them up by name.
-            searchDepartmentId.DisplayMember = "departmentName";
-            searchDepartmentId.ValueMember = "departmentId";
+            comboBox.DisplayMember = "departmentName";
+            comboBox.ValueMember = "departmentId";
             // DataSource is set last so the display and value members are already in place when
             // the items bind.
-            searchDepartmentId.DataSource = list;
-        }
-
-        /// <summary>
-        /// 清理所有正在使用的资源。
-        /// </summary>
-        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-
-            base.Dispose(disposing);
+            comboBox.DataSource = list;
         }
     }
 

@@ -77,6 +77,7 @@ namespace calsalary
             this.employeeListGV.ColumnHeadersHeight = 35;
             this.employeeListGV.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.employeeListGV.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.employeeCheckBox,
             this.ID,
             this.cEmployeeName,
             this.cDepart,
@@ -92,7 +93,7 @@ namespace calsalary
             this.employeeListGV.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(80)))), ((int)(((byte)(160)))), ((int)(((byte)(255)))));
             this.employeeListGV.Location = new System.Drawing.Point(18, 124);
             this.employeeListGV.Name = "employeeListGV";
-            this.employeeListGV.ReadOnly = true;
+            this.employeeListGV.ReadOnly = false;
             this.employeeListGV.RowHeadersWidthSizeMode = System.Windows.Forms.DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders;
             this.employeeListGV.RowTemplate.Height = 35;
             this.employeeListGV.ScrollBarBackColor = System.Drawing.Color.White;
@@ -102,6 +103,7 @@ namespace calsalary
             this.employeeListGV.StripeOddColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(243)))), ((int)(((byte)(255)))));
             this.employeeListGV.TabIndex = 15;
             this.employeeListGV.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.employeeListDVDouClick);
+            this.employeeListGV.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.employeeListGV_CellContentClick);
             // 
             // textBoxName
             // 
@@ -109,6 +111,7 @@ namespace calsalary
             this.textBoxName.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(243)))), ((int)(((byte)(255)))));
             this.textBoxName.Font = new System.Drawing.Font("微软雅黑", 9F);
             this.textBoxName.MinimumSize = new System.Drawing.Size(1, 1);
+            this.textBoxName.Location = new System.Drawing.Point(570, 82);
             this.textBoxName.Name = "textBoxName";
             this.textBoxName.ShowText = false;
             this.textBoxName.Size = new System.Drawing.Size(150, 29);
@@ -118,7 +121,7 @@ namespace calsalary
             // EmployeeNameLabel
             // 
             this.EmployeeNameLabel.Font = new System.Drawing.Font("微软雅黑", 9F);
-            this.EmployeeNameLabel.Location = new System.Drawing.Point(198, 82);
+            this.EmployeeNameLabel.Location = new System.Drawing.Point(525, 82);
             this.EmployeeNameLabel.Name = "EmployeeNameLabel";
             this.EmployeeNameLabel.Size = new System.Drawing.Size(54, 30);
             this.EmployeeNameLabel.TabIndex = 16;
@@ -141,9 +144,10 @@ namespace calsalary
             this.textBoxPhone.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(243)))), ((int)(((byte)(255)))));
             this.textBoxPhone.Font = new System.Drawing.Font("微软雅黑", 9F);
             this.textBoxPhone.MinimumSize = new System.Drawing.Size(1, 1);
+            this.textBoxPhone.Location = new System.Drawing.Point(424, 82);
             this.textBoxPhone.Name = "textBoxPhone";
             this.textBoxPhone.ShowText = false;
-            this.textBoxPhone.Size = new System.Drawing.Size(150, 29);
+            this.textBoxPhone.Size = new System.Drawing.Size(100, 29);
             this.textBoxPhone.TabIndex = 19;
             this.textBoxPhone.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -163,9 +167,10 @@ namespace calsalary
             this.textBoxCardId.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(243)))), ((int)(((byte)(255)))));
             this.textBoxCardId.Font = new System.Drawing.Font("微软雅黑", 9F);
             this.textBoxCardId.MinimumSize = new System.Drawing.Size(1, 1);
+            this.textBoxCardId.Location = new System.Drawing.Point(424, 45);
             this.textBoxCardId.Name = "textBoxCardId";
             this.textBoxCardId.ShowText = false;
-            this.textBoxCardId.Size = new System.Drawing.Size(150, 29);
+            this.textBoxCardId.Size = new System.Drawing.Size(100, 29);
             this.textBoxCardId.TabIndex = 21;
             this.textBoxCardId.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
@@ -200,6 +205,7 @@ namespace calsalary
             this.btDeleteEmployee.TabIndex = 27;
             this.btDeleteEmployee.Text = "清除";
             this.btDeleteEmployee.TipsFont = new System.Drawing.Font("微软雅黑", 9F);
+            this.btDeleteEmployee.Click += new System.EventHandler(this.btDeleteEmployee_Click);
             // 
             // btnAddEmploy
             // 
@@ -215,7 +221,6 @@ namespace calsalary
             // 
             // JoinStartDate
             // 
-            this.JoinStartDate.DataBindings.Add(new System.Windows.Forms.Binding("Text", this, "JoinStartDate.Value", true));
             this.JoinStartDate.FillColor = System.Drawing.Color.White;
             this.JoinStartDate.Font = new System.Drawing.Font("微软雅黑", 9F);
             this.JoinStartDate.Location = new System.Drawing.Point(17, 85);
@@ -229,7 +234,6 @@ namespace calsalary
             // 
             // JoinEndDate
             // 
-            this.JoinEndDate.DataBindings.Add(new System.Windows.Forms.Binding("Text", this, "JoinEndDate.Value", true));
             this.JoinEndDate.FillColor = System.Drawing.Color.White;
             this.JoinEndDate.Font = new System.Drawing.Font("微软雅黑", 9F);
             this.JoinEndDate.Location = new System.Drawing.Point(171, 85);
@@ -261,6 +265,7 @@ namespace calsalary
             this.btnImportEmpData.TabIndex = 32;
             this.btnImportEmpData.Text = "导入员工数据";
             this.btnImportEmpData.TipsFont = new System.Drawing.Font("微软雅黑", 9F);
+            this.btnImportEmpData.Click += new System.EventHandler(this.btnImportEmpData_Click);
             // 
             // btnExportEmployeeData
             // 
@@ -271,6 +276,7 @@ namespace calsalary
             this.btnExportEmployeeData.TabIndex = 33;
             this.btnExportEmployeeData.Text = "导出员工数据";
             this.btnExportEmployeeData.TipsFont = new System.Drawing.Font("微软雅黑", 9F);
+            this.btnExportEmployeeData.Click += new System.EventHandler(this.btnExportEmployeeData_Click);
             // 
             // btnGetTemplate
             // 
@@ -281,6 +287,7 @@ namespace calsalary
             this.btnGetTemplate.TabIndex = 34;
             this.btnGetTemplate.Text = "获取模板";
             this.btnGetTemplate.TipsFont = new System.Drawing.Font("微软雅黑", 9F);
+            this.btnGetTemplate.Click += new System.EventHandler(this.btnGetTemplate_Click);
             // 
             // employeePagination
             // 
@@ -306,10 +313,10 @@ namespace calsalary
             this.searchDepartmentId.FillColor = System.Drawing.Color.FromArgb(((int)(((byte)(235)))), ((int)(((byte)(243)))), ((int)(((byte)(255)))));
             this.searchDepartmentId.Font = new System.Drawing.Font("微软雅黑", 9F);
             this.searchDepartmentId.ItemHeight = 25;
-            this.searchDepartmentId.Location = new System.Drawing.Point(525, 38);
+            this.searchDepartmentId.Location = new System.Drawing.Point(570, 38);
             this.searchDepartmentId.MinimumSize = new System.Drawing.Size(63, 0);
             this.searchDepartmentId.Name = "searchDepartmentId";
-            this.searchDepartmentId.Size = new System.Drawing.Size(121, 29);
+            this.searchDepartmentId.Size = new System.Drawing.Size(90, 29);
             this.searchDepartmentId.SymbolDropDown = 61555;
             this.searchDepartmentId.SymbolNormal = 61555;
             this.searchDepartmentId.SymbolSize = 24;
@@ -334,10 +341,11 @@ namespace calsalary
             this.employeeCheckBox.HeaderText = "选择";
             this.employeeCheckBox.MinimumWidth = 20;
             this.employeeCheckBox.Name = "employeeCheckBox";
-            this.employeeCheckBox.ReadOnly = true;
+            this.employeeCheckBox.ReadOnly = false;
             // 
             // ID
             // 
+            this.ID.DataPropertyName = "EmployeeId";
             this.ID.HeaderText = "员工ID";
             this.ID.Name = "ID";
             this.ID.ReadOnly = true;
@@ -347,6 +355,7 @@ namespace calsalary
             // cEmployeeName
             // 
             this.cEmployeeName.FillWeight = 125F;
+            this.cEmployeeName.DataPropertyName = "EmployeeName";
             this.cEmployeeName.HeaderText = "姓名";
             this.cEmployeeName.MinimumWidth = 30;
             this.cEmployeeName.Name = "cEmployeeName";
@@ -355,6 +364,7 @@ namespace calsalary
             // cDepart
             // 
             this.cDepart.FillWeight = 150F;
+            this.cDepart.DataPropertyName = "DepartmentName";
             this.cDepart.HeaderText = "部门";
             this.cDepart.MinimumWidth = 40;
             this.cDepart.Name = "cDepart";
@@ -363,6 +373,7 @@ namespace calsalary
             // cTitle
             // 
             this.cTitle.FillWeight = 130F;
+            this.cTitle.DataPropertyName = "Title";
             this.cTitle.HeaderText = "职位";
             this.cTitle.MinimumWidth = 30;
             this.cTitle.Name = "cTitle";
@@ -371,6 +382,7 @@ namespace calsalary
             // cCardId
             // 
             this.cCardId.FillWeight = 220F;
+            this.cCardId.DataPropertyName = "CardId";
             this.cCardId.HeaderText = "身份证";
             this.cCardId.MinimumWidth = 50;
             this.cCardId.Name = "cCardId";
@@ -379,6 +391,7 @@ namespace calsalary
             // cSalary
             // 
             this.cSalary.FillWeight = 105F;
+            this.cSalary.DataPropertyName = "Salary";
             this.cSalary.HeaderText = "月薪基数";
             this.cSalary.MinimumWidth = 30;
             this.cSalary.Name = "cSalary";
@@ -387,6 +400,7 @@ namespace calsalary
             // cBaseSocialSecurity
             // 
             this.cBaseSocialSecurity.FillWeight = 105F;
+            this.cBaseSocialSecurity.DataPropertyName = "BaseSocialSecurity";
             this.cBaseSocialSecurity.HeaderText = "社保基数";
             this.cBaseSocialSecurity.MinimumWidth = 30;
             this.cBaseSocialSecurity.Name = "cBaseSocialSecurity";
@@ -395,6 +409,7 @@ namespace calsalary
             // cBaseProvidentFund
             // 
             this.cBaseProvidentFund.FillWeight = 105F;
+            this.cBaseProvidentFund.DataPropertyName = "BaseProvidentFund";
             this.cBaseProvidentFund.HeaderText = "公积金基数";
             this.cBaseProvidentFund.MinimumWidth = 30;
             this.cBaseProvidentFund.Name = "cBaseProvidentFund";
@@ -403,6 +418,7 @@ namespace calsalary
             // cPhone
             // 
             this.cPhone.FillWeight = 175F;
+            this.cPhone.DataPropertyName = "Phone";
             this.cPhone.HeaderText = "手机号";
             this.cPhone.MinimumWidth = 50;
             this.cPhone.Name = "cPhone";
@@ -411,6 +427,7 @@ namespace calsalary
             // cJoinDate
             // 
             this.cJoinDate.FillWeight = 150F;
+            this.cJoinDate.DataPropertyName = "JoinDate";
             this.cJoinDate.HeaderText = "入职日期";
             this.cJoinDate.MinimumWidth = 40;
             this.cJoinDate.Name = "cJoinDate";

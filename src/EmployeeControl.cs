@@ -44,7 +44,7 @@ namespace calsalary
             JoinEndDate.ShowToday = false;
             JoinEndDate.Text = " ";
             AddEmployeeRedactBtn();
-            setDempartmentSelectList();
+            setDempartmentSelectList(searchDepartmentId);
             getEmployeeList();//设置员工页刷新列表
         }
         public override void Init()
@@ -143,7 +143,7 @@ namespace calsalary
                 this.ShowWarningTip("清先添加部门");
                 return;
             }
-            AddEmployee addEmployee = new AddEmployee(this,1);
+            AddEmployee addEmployee = new AddEmployee(this, OparateType.add);
             addEmployee.Render();
             addEmployee.ShowDialog();
             addEmployee.Dispose();
@@ -156,7 +156,7 @@ namespace calsalary
             {
                 return;
             }
-            AddEmployee add = new AddEmployee(this,2);
+            AddEmployee add = new AddEmployee(this, OparateType.update);
             // Column 1 is the ID column, because the checkbox column is not in the grid's column
             // list. The cast to long assumes the bound ID property is a long; any other type
             // throws here.

@@ -27,7 +27,7 @@ namespace calsalary.db
         {
             // The totals are computed in SQL, so TotalDiscount is the sum of the four deductions
             // and TotalAllowance the sum of the three allowances.
-            StringBuilder sql = new StringBuilder("select EmployeeName,attendanceDate, Depart,LaterDsicount,PersonLeaveDiscount,Bonus,SickLeaveDiscount,OtherDiscount,(LaterDsicount+PersonLeaveDiscount+SickLeaveDiscount+OtherDiscount) as  TotalDiscount, (MealAlloance+TrafficAlloance+OtherAlloance) as TotalAllowance, sa.Salary,salaryId,TaxSalay,FinalSalary,Tax,BaseProvince,BaseSocialSecruity from salary sa inner join "+
+            StringBuilder sql = new StringBuilder("select EmployeeName,attendanceDate, (select DepartmentName from department where DepartmentId = em.DepartmentId) as Depart,LaterDsicount,PersonLeaveDiscount,Bonus,SickLeaveDiscount,OtherDiscount,(LaterDsicount+PersonLeaveDiscount+SickLeaveDiscount+OtherDiscount) as  TotalDiscount, (MealAlloance+TrafficAlloance+OtherAlloance) as TotalAllowance, sa.Salary,salaryId,TaxSalay,FinalSalary,Tax,BaseProvince,BaseSocialSecruity from salary sa inner join "+
                 " attendance attend on sa.AttendanceId = attend.AttendanceId "+
                 " inner join employee em on em.EmployeeId = attend.EmployeeId ");
             // These filters sit in the join clause, so with inner joins they still drop inactive
@@ -89,14 +89,14 @@ namespace calsalary.db
         }
 
         /// <summary>
-        /// Sums tax and taxable pay for the months before the given one within the same year, as
+        /// Sums tax and taxable pay for the attendance months still in use before the given one within the same year, as
         /// input to cumulative tax.
         /// </summary>
         public SumSalary getLastMonIncome(int employeeId, String attendanceYear, string attendanceMonth)
         {
             // The month is compared as a value, so "10" < "9" holds if it is stored as text; the
             // format must match the column.
-            String sql = "select sum(Tax)  as LastMonthSumTax, sum(TaxSalay) as  LastMonthSumSalary  from salary sa inner join attendance ad on  sa.AttendanceId  = ad.AttendanceId where EmployeeId  = $EmployeeId  and  attendanceYear = $attendanceYear and attendanceMonth < $attendanceMonth";
+            String sql = "select sum(Tax)  as LastMonthSumTax, sum(TaxSalay) as  LastMonthSumSalary  from salary sa inner join attendance ad on  sa.AttendanceId  = ad.AttendanceId where EmployeeId  = $EmployeeId  and  attendanceYear = $attendanceYear and attendanceMonth < $attendanceMonth and AttendanceStatus = 1";
             Hashtable param = new Hashtable();
             param.Add("$EmployeeId", employeeId);
             param.Add("$attendanceYear", attendanceYear);
