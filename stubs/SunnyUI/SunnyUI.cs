@@ -178,6 +178,20 @@ namespace Sunny.UI
             BackgroundColor = Color.White;
         }
 
+        /// <summary>
+        /// Binds again on each set, so that columns find the properties of rows that a binding
+        /// source first bound while empty has gained since.
+        /// </summary>
+        public new object DataSource
+        {
+            get => base.DataSource;
+            set
+            {
+                base.DataSource = null;
+                base.DataSource = value;
+            }
+        }
+
         public bool ExcelStyle { get; set; }
         public Color ScrollBarBackColor { get; set; }
         public int SelectedIndex { get; set; }
@@ -228,7 +242,9 @@ namespace Sunny.UI
     /// </summary>
     public class UIComboBox : UserControl
     {
-        readonly ComboBox box = new ComboBox { Dock = DockStyle.Fill };
+        // A binding context of its own binds the items as soon as they are set, before the box
+        // is shown.
+        readonly ComboBox box = new ComboBox { Dock = DockStyle.Fill, BindingContext = new BindingContext() };
 
         public UIComboBox()
         {
@@ -293,11 +309,24 @@ namespace Sunny.UI
         {
             Controls.Add(box);
             Controls.Add(drop);
+            box.Text = value.ToString(dateFormat);
             drop.Click += (s, e) => ShowCalendar();
             box.Leave += (s, e) => Value = Value;
         }
 
-        public string DateFormat { get; set; } = "yyyy-MM-dd";
+        string dateFormat = "yyyy-MM-dd";
+
+        /// <summary>Shows the value in the new format.</summary>
+        public string DateFormat
+        {
+            get => dateFormat;
+            set
+            {
+                dateFormat = value;
+                box.Text = this.value.ToString(value);
+            }
+        }
+
         public UIDateType ShowType { get; set; }
         public bool ShowToday { get; set; } = true;
         public int MaxLength { get => box.MaxLength; set => box.MaxLength = value; }
