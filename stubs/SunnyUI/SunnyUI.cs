@@ -289,6 +289,16 @@ namespace Sunny.UI
         {
             return box.FindString(s);
         }
+
+        /// <summary>Focus goes on to the inner editor; the box itself raises no focus events.</summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            box.Focus();
+        }
+
+        protected override void OnLostFocus(EventArgs e)
+        {
+        }
     }
 
     /// <summary>
