@@ -96,19 +96,23 @@ namespace Sunny.UI
     public class UIEditForm : UIForm
     {
         protected UIPanel pnlBtm = new UIPanel { Dock = DockStyle.Bottom, Height = 55 };
-        protected UIButton btnOK = new UIButton { Text = "确定", Size = new Size(100, 35), Location = new Point(170, 10) };
-        protected UIButton btnCancel = new UIButton { Text = "取消", Size = new Size(100, 35), Location = new Point(285, 10) };
+        protected UIButton btnOK = new UIButton { Text = "确定", Size = new Size(100, 35) };
+        protected UIButton btnCancel = new UIButton { Text = "取消", Size = new Size(100, 35) };
 
         public UIEditForm()
         {
-            ClientSize = new Size(400, 300);
-            StartPosition = FormStartPosition.CenterParent;
+            StartPosition = FormStartPosition.CenterScreen;
             MaximizeBox = false;
             MinimizeBox = false;
             ShowInTaskbar = false;
-            btnOK.Anchor = btnCancel.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             pnlBtm.Controls.Add(btnOK);
             pnlBtm.Controls.Add(btnCancel);
+            // The buttons keep to the right end of the bottom panel.
+            pnlBtm.Resize += (s, e) =>
+            {
+                btnOK.Location = new Point(pnlBtm.Width - 230, 10);
+                btnCancel.Location = new Point(pnlBtm.Width - 115, 10);
+            };
             Controls.Add(pnlBtm);
             btnOK.Click += (s, e) =>
             {
@@ -190,6 +194,16 @@ namespace Sunny.UI
                 base.DataSource = null;
                 base.DataSource = value;
             }
+        }
+
+        /// <summary>A button cell with no value shows its column's NullValue as its caption.</summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.Value == null && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewButtonColumn column)
+            {
+                e.Value = column.DefaultCellStyle.NullValue;
+            }
+            base.OnCellFormatting(e);
         }
 
         public bool ExcelStyle { get; set; }
