@@ -50,6 +50,7 @@ namespace calsalary
         public override void Init()
         {
             base.Init();
+            setDempartmentSelectList(searchDepartmentId);
             this.employeePagination.ActivePage = 1;
 
         }

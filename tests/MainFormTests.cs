@@ -19,6 +19,8 @@ namespace calsalary.Tests
             addDepartment("研发部");
             tabs.SelectedIndex = 2;
             Assert.Equal(1, field<UIDataGridView>(tabs.TabPages[2].Controls[0], "departmentListGV").Rows.Count);
+            tabs.SelectedIndex = 0;
+            Assert.Single((System.Collections.IList)field<UIComboBox>(tabs.TabPages[0].Controls[0], "searchDepartmentId").DataSource);
 
             answer(dialog =>
             {
