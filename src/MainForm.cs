@@ -15,7 +15,7 @@ namespace calsalary
         public MainForm()
         {
             this.Text = "calsalary";
-            ClientSize = new Size(960, 660);
+            ClientSize = new Size(1010, 660);
             StartPosition = FormStartPosition.CenterScreen;
             addPage("员工管理", new EmployeeControl());
             addPage("考勤管理", new AttendanceControl());

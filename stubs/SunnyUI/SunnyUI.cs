@@ -147,6 +147,29 @@ namespace Sunny.UI
             ForeColor = Color.FromArgb(48, 48, 48);
         }
 
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            DrawCaption(this, e.Graphics, TextAlign);
+        }
+
+        /// <summary>
+        /// Draws the control's text, clipped to it; Mono leaves out a caption taller than its
+        /// control.
+        /// </summary>
+        internal static void DrawCaption(Control control, Graphics graphics, ContentAlignment align)
+        {
+            string name = align.ToString();
+            StringFormat format = new StringFormat
+            {
+                Alignment = name.EndsWith("Left") ? StringAlignment.Near : name.EndsWith("Right") ? StringAlignment.Far : StringAlignment.Center,
+                LineAlignment = name.StartsWith("Top") ? StringAlignment.Near : name.StartsWith("Bottom") ? StringAlignment.Far : StringAlignment.Center
+            };
+            using (Brush brush = new SolidBrush(control.ForeColor))
+            {
+                graphics.DrawString(control.Text, control.Font, brush, control.ClientRectangle, format);
+            }
+        }
+
         public UIStyle Style { get; set; }
         public Rectangle ZoomScaleRect { get; set; }
     }
@@ -157,6 +180,14 @@ namespace Sunny.UI
         {
             BackColor = Color.FromArgb(80, 160, 255);
             ForeColor = Color.White;
+            FlatStyle = FlatStyle.Flat;
+            FlatAppearance.BorderSize = 0;
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            e.Graphics.Clear(Enabled ? BackColor : Color.LightGray);
+            UILabel.DrawCaption(this, e.Graphics, ContentAlignment.MiddleCenter);
         }
 
         public UIStyle Style { get; set; }
@@ -196,14 +227,20 @@ namespace Sunny.UI
             }
         }
 
-        /// <summary>A button cell with no value shows its column's NullValue as its caption.</summary>
-        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        /// <summary>
+        /// A button cell shows its value, or else its column's NullValue, as its caption, clipped
+        /// to the cell; Mono leaves out both.
+        /// </summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
         {
-            if (e.Value == null && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewButtonColumn column)
+            base.OnCellPainting(e);
+            if (!e.Handled && e.RowIndex >= 0 && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewButtonColumn column)
             {
-                e.Value = column.DefaultCellStyle.NullValue;
+                e.Paint(e.CellBounds, DataGridViewPaintParts.All & ~DataGridViewPaintParts.ContentForeground);
+                StringFormat format = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+                e.Graphics.DrawString(Convert.ToString(e.Value ?? column.DefaultCellStyle.NullValue), e.CellStyle.Font, Brushes.Black, e.CellBounds, format);
+                e.Handled = true;
             }
-            base.OnCellFormatting(e);
         }
 
         public bool ExcelStyle { get; set; }
@@ -296,6 +333,8 @@ namespace Sunny.UI
         public Color FillColor { get; set; }
         public ContentAlignment TextAlignment { get; set; }
         public string Watermark { get; set; }
+        /// <summary>Room for a drop-down symbol, which this stand-in does not draw.</summary>
+        public new Padding Padding { get; set; }
         public UIStyle Style { get; set; }
         public Rectangle ZoomScaleRect { get; set; }
 
@@ -326,7 +365,7 @@ namespace Sunny.UI
         public event OnDateTimeChanged ValueChanged;
 
         readonly TextBox box = new TextBox { Dock = DockStyle.Fill };
-        readonly Button drop = new Button { Dock = DockStyle.Right, Width = 28, Text = "▼" };
+        readonly Button drop = new Button { Dock = DockStyle.Right, Width = 28, Text = "▼", ForeColor = Color.Black };
         DateTime value = DateTime.Today;
 
         public UIDatePicker()
@@ -359,6 +398,8 @@ namespace Sunny.UI
         public int SymbolNormal { get; set; }
         public Color FillColor { get; set; }
         public ContentAlignment TextAlignment { get; set; }
+        /// <summary>Room for a drop-down symbol, which this stand-in does not draw.</summary>
+        public new Padding Padding { get; set; }
         public UIStyle Style { get; set; }
         public Rectangle ZoomScaleRect { get; set; }
 
