@@ -55,7 +55,7 @@ namespace calsalary
                     var config = configService.getEntityByKey(configService.proportionKey);
                     double Bss = 0;
                     double Bpf = 0;
-                    if (config != null)
+                    if (config.Content != null)
                     {
                         util.Proportion Data = Newtonsoft.Json.JsonConvert.DeserializeObject<util.Proportion>(config.Content);
                         Bss = Data.baseSocialSecurity;

@@ -157,7 +157,6 @@ namespace calsalary.Tests
         public void templateSavedFilledAndImported()
         {
             addDepartment("研发部");
-            setRates();
             EmployeeControl page = new EmployeeControl();
             string template = Path.Combine(folder, "template.xlsx");
             answer(file(template));
