@@ -356,7 +356,7 @@ namespace Sunny.UI
 
     /// <summary>
     /// A date box with a drop-down calendar. Value is read from Text by DateFormat and written
-    /// back to it; a Text that is no date (such as " ") leaves the last value.
+    /// back to it; a Text that is no date leaves the last value.
     /// </summary>
     public class UIDatePicker : UserControl
     {
@@ -374,7 +374,13 @@ namespace Sunny.UI
             Controls.Add(drop);
             box.Text = value.ToString(dateFormat);
             drop.Click += (s, e) => ShowCalendar();
-            box.Leave += (s, e) => Value = Value;
+            box.Leave += (s, e) =>
+            {
+                if (Text != " ")
+                {
+                    Value = Value;
+                }
+            };
         }
 
         string dateFormat = "yyyy-MM-dd";
@@ -393,7 +399,8 @@ namespace Sunny.UI
         public UIDateType ShowType { get; set; }
         public bool ShowToday { get; set; } = true;
         public int MaxLength { get => box.MaxLength; set => box.MaxLength = value; }
-        public override string Text { get => box.Text; set => box.Text = value; }
+        /// <summary>A blank box reads as " ", the text for no date.</summary>
+        public override string Text { get => box.Text.Trim() == "" ? " " : box.Text; set => box.Text = value; }
         public int SymbolDropDown { get; set; }
         public int SymbolNormal { get; set; }
         public Color FillColor { get; set; }
