@@ -34,6 +34,7 @@ namespace calsalary.Tests
             {
                 form.Dispose();
             }
+            Directory.Delete(folder, true);
         }
 
         /// <summary>Calls a member of the program, as its own event wiring would.</summary>
