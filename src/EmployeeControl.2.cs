@@ -104,10 +104,7 @@ namespace calsalary
                 if (row.Cells[0].Value != null && bool.Parse(row.Cells[0].Value.ToString()))
                 {
                     int employeeIndex = row.Index;
-                    // Row index is used directly as an index into _list, so the grid rows must
-                    // stay in the same order and count as _list; sorting or filtering the grid
-                    // alone would delete the wrong employees.
-                    EmployeeEntity entity = _list[employeeIndex];
+                    EmployeeEntity entity = (EmployeeEntity)employBind[employeeIndex];
                     selectIds.Add(entity.EmployeeId);
                 }
             }

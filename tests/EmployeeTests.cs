@@ -140,17 +140,22 @@ namespace calsalary.Tests
         }
 
         [Fact]
-        public void deleteRemovesTheTickedEmployees()
+        public void deleteRemovesTheTickedEmployeeOfThePageShown()
         {
             long research = addDepartment("研发部");
-            addEmployee("甲", research, "11");
-            long second = addEmployee("乙", research, "22");
+            long first = addEmployee("甲", research, "0");
+            long last = 0;
+            for (int i = 1; i <= 15; i++)
+            {
+                last = addEmployee("乙" + i, research, i.ToString());
+            }
             EmployeeControl page = new EmployeeControl();
+            field<UIPagination>(page, "employeePagination").ActivePage = 2;
             field<UIDataGridView>(page, "employeeListGV").Rows[0].Cells[0].Value = true;
             answer(yes);
             call(page, "btDeleteEmployee_Click", null, EventArgs.Empty);
-            Assert.Equal(new[] { "甲" }, names(page));
-            Assert.Equal(2, new EmployeeService().getEntityById(second).EmployeeStatus);
+            Assert.Equal(2, new EmployeeService().getEntityById(first).EmployeeStatus);
+            Assert.Equal(1, new EmployeeService().getEntityById(last).EmployeeStatus);
         }
 
         [Fact]
