@@ -86,7 +86,7 @@ namespace calsalary
             }
             else
             {
-                getAttendanceList();
+                this.attendancePagination.ActivePage = 1;
             }
         }
 

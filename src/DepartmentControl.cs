@@ -30,7 +30,7 @@ namespace calsalary
             this.Text = "部门管理";
             Controls.Add(new UILabel { Text = "部门名称", Location = new Point(8, 48), Size = new Size(80, 25) });
             Controls.Add(txtDepartmentName);
-            FormLayout.addButton(this, "查询", 260, (s, e) => getDepartmentList());
+            FormLayout.addButton(this, "查询", 260, (s, e) => departmentPagination.ActivePage = 1);
             FormLayout.addButton(this, "新增部门", 355, (s, e) => showEditForm(null));
             FormLayout.addButton(this, "删除", 450, btDeleteDepartment_Click);
             // The tick column comes first and is the only one the user can change.

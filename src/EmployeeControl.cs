@@ -69,7 +69,7 @@ namespace calsalary
                     return;
                 }
             }            
-            getEmployeeList();
+            this.employeePagination.ActivePage = 1;
         }
 
         //带入条件查询分页

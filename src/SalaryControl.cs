@@ -43,7 +43,7 @@ namespace calsalary
             addFilter("身份证", textBoxCardId, 328);
             addFilter("月份", SalaryStartDate, 488);
             addFilter("至", SalaryEndDate, 648);
-            FormLayout.addButton(this, "查询", 810, (s, e) => getSalaryList());
+            FormLayout.addButton(this, "查询", 810, (s, e) => salaryPagination.ActivePage = 1);
             FormLayout.addButton(this, "导出数据", 905, exportSalary_Click);
             Controls.Add(salaryListGV);
             salaryPagination.PageChanged += (sender, pagingSource, pageIndex, count) =>

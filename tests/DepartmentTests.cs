@@ -28,9 +28,9 @@ namespace calsalary.Tests
             Assert.Equal(15, names(page).Length);
             field<UIPagination>(page, "departmentPagination").ActivePage = 2;
             Assert.Single(names(page));
-            field<UIPagination>(page, "departmentPagination").ActivePage = 1;
             field<UITextBox>(page, "txtDepartmentName").Text = "部门1";
-            page.getDepartmentList();
+            page.Show();
+            page.Controls.OfType<UIButton>().First(b => b.Text == "查询").PerformClick();
             Assert.Equal(8, names(page).Length);
         }
 

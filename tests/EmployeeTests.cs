@@ -38,7 +38,6 @@ namespace calsalary.Tests
             pagination.ActivePage = 2;
             Assert.Equal(new[] { "研发2", "研发1" }, names(page));
 
-            pagination.ActivePage = 1;
             field<UIComboBox>(page, "searchDepartmentId").SelectedValue = sales;
             call(page, "btnEmploy_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "销售1" }, names(page));

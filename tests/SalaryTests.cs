@@ -44,10 +44,10 @@ namespace calsalary.Tests
             Assert.Equal(50.0, grid.Rows[0].Cells[5].Value);
             field<UIPagination>(page, "salaryPagination").ActivePage = 2;
             Assert.Equal("员工16", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells[0].Value);
-            field<UIPagination>(page, "salaryPagination").ActivePage = 1;
             field<UITextBox>(page, "txtEmploy").Text = "员工1";
             field<UIDatePicker>(page, "SalaryEndDate").Text = "2026-04";
-            page.getSalaryList();
+            page.Show();
+            page.Controls.OfType<UIButton>().First(b => b.Text == "查询").PerformClick();
             Assert.Equal("员工16", Assert.Single(grid.Rows.Cast<DataGridViewRow>()).Cells[0].Value);
         }
 
