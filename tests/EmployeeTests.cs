@@ -223,13 +223,16 @@ namespace calsalary.Tests
         {
             long research = addDepartment("研发部");
             addEmployee("甲", research, "11");
-            addEmployee("乙", research, "22");
+            EmployeeService service = new EmployeeService();
+            EmployeeEntity second = service.getEntityById(addEmployee("乙", research, "22", 10000, 8000, 6000));
+            second.SpecialDiscount = 1000;
+            service.updateEntityByid(second);
             string csv = Path.Combine(folder, "employees.csv");
             answer(file(csv));
             call(new EmployeeControl(), "btnExportEmployeeData_Click", null, EventArgs.Empty);
             string[] lines = File.ReadAllLines(csv);
             Assert.Equal(Config.getCsvColumnTitle(1), lines[0]);
-            Assert.StartsWith("2,乙,研发部,,\t22,\t138000022,2024-03-01 00:00:00,20000,10000,10000", lines[1]);
+            Assert.Equal("2,乙,研发部,,\t22,\t138000022,2024-03-01 00:00:00,10000,8000,6000,1000", lines[1]);
             Assert.Equal(3, lines.Length);
         }
     }

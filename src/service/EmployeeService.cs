@@ -132,10 +132,9 @@ namespace calsalary.service
             foreach (var entity in list)
             {
                 // The tab before CardId and Phone makes spreadsheet apps read them as text, so
-                // long digit strings keep their exact digits. The trailing comma adds an empty
-                // final column.
+                // long digit strings keep their exact digits.
                 var context = entity.EmployeeId + "," + entity.EmployeeName + "," + entity.DepartmentName + "," + entity.Title + ",\t" +
-                    entity.CardId + ",\t" + entity.Phone + "," + entity.JoinDate + "," + entity.Salary + ","+ entity.BaseProvidentFund + "," +entity.BaseSocialSecurity + ",";
+                    entity.CardId + ",\t" + entity.Phone + "," + entity.JoinDate + "," + entity.Salary + ","+ entity.BaseSocialSecurity + "," +entity.BaseProvidentFund + "," + entity.SpecialDiscount;
                 streamWriter.WriteLine(context);
             }
             // Closing the writer flushes the buffered rows to disk.
