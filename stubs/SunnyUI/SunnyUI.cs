@@ -374,11 +374,16 @@ namespace Sunny.UI
             Controls.Add(drop);
             box.Text = value.ToString(dateFormat);
             drop.Click += (s, e) => ShowCalendar();
+            string entered = "";
+            box.Enter += (s, e) => entered = box.Text;
+            // A date typed into the box counts as a change when the box is left.
             box.Leave += (s, e) =>
             {
                 if (Text != " ")
                 {
-                    Value = Value;
+                    DateTime typed = Value;
+                    box.Text = entered;
+                    Value = typed;
                 }
             };
         }
