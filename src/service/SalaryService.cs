@@ -58,24 +58,25 @@ namespace calsalary.service
             }
             else if(SAE > 144000 && SAE <= 300000)
             {
-                // 43080 below is 11880 + 156000 * 0.2, and 73080 is 43080 + 120000 * 0.25.
+                // 43080 below is 11880 + 156000 * 0.2, 73080 is 43080 + 120000 * 0.25, 145080 is
+                // 73080 + 240000 * 0.3 and 250080 is 145080 + 300000 * 0.35.
                 tax = Math.Round( 11880 + (SAE - 144000) * 0.2 - lastMonSumTax ,2);
             }
             else if (SAE > 300000 && SAE <= 420000)
             {
                 tax = Math.Round(43080  + (SAE - 300000) * 0.25 - lastMonSumTax ,2);
             }
-            else if (SAE > 420000 && SAE <= 650000)
+            else if (SAE > 420000 && SAE <= 660000)
             {
                 tax = Math.Round(73080 + (SAE - 420000) * 0.3 - lastMonSumTax,2);
             }
-            else if (SAE > 650000 && SAE <= 960000)
+            else if (SAE > 660000 && SAE <= 960000)
             {
-                tax = Math.Round(142080  + (SAE - 650000) * 0.35 - lastMonSumTax,2);
+                tax = Math.Round(145080  + (SAE - 660000) * 0.35 - lastMonSumTax,2);
             }
             else if (SAE > 960000)
             {
-                tax = Math.Round( 202280 +(SAE - 960000) * 0.45 - lastMonSumTax,2);
+                tax = Math.Round( 250080 +(SAE - 960000) * 0.45 - lastMonSumTax,2);
             }
             return tax;
         }
