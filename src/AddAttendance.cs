@@ -636,15 +636,16 @@ namespace calsalary
         }
 
         private void anotherGetFocus(Object sender,EventArgs e){
-            UITextBox textBox = (UITextBox)sender;
+            Control textBox = (Control)sender;
 
-            // The text at focus time is what verifyValueChange compares against.
+            // The text at focus time is what verifyValueChange compares against; the employee box
+            // gives its employee's name.
             commonValue = textBox.Text;
         }
 
         private void lostFocus(object sender, EventArgs e)
         {
-            string value = ((UITextBox)sender).Text;
+            string value = ((Control)sender).Text;
             verifyValueChange(value);
 
         }
@@ -656,11 +657,9 @@ namespace calsalary
         private void verifyValueChange(string value)
         {
 
-            // Throws FormatException if the text is not a number.
-            double doub = double.Parse(value);
-
-            // Only a changed, positive value marks the salary as stale; a change to zero does not.
-            if (commonValue != value && doub > 0)
+            // Any changed text marks the salary as stale, a change to zero or to another employee
+            // included.
+            if (commonValue != value)
                 isVariation = true;
 
         }

@@ -300,6 +300,8 @@ namespace Sunny.UI
         public UIComboBox()
         {
             Controls.Add(box);
+            box.GotFocus += (s, e) => base.OnGotFocus(e);
+            box.LostFocus += (s, e) => base.OnLostFocus(e);
             box.TextChanged += (s, e) =>
             {
                 if (box.Text == "")
@@ -343,7 +345,7 @@ namespace Sunny.UI
             return box.FindString(s);
         }
 
-        /// <summary>Focus goes on to the inner editor; the box itself raises no focus events.</summary>
+        /// <summary>Focus goes on to the inner editor, whose focus events the box raises as its own.</summary>
         protected override void OnGotFocus(EventArgs e)
         {
             box.Focus();
