@@ -158,8 +158,6 @@ namespace calsalary
                 salary.FinalSalary = Convert.ToDouble(this.finalSalary.Text);
                 salary.BaseSocialSecruity = Convert.ToDouble(this.socialsecurity.Text);
                 salary.Tax = Convert.ToDouble(this.finalTax.Text);
-                // A negative taxable pay from the calculation is rejected here, so such a month
-                // cannot be saved.
                 validateSalaryEntity(salary);
                 // Salary is 0.00 until calculateSal_Click fills it, so zero means no calculation
                 // has been run for this form.
@@ -267,7 +265,9 @@ namespace calsalary
         {
             validateDoubleParameter(salary.BaseProvince, "公积金");
             validateDoubleParameter(salary.Salary, "基本工资");
-            validateDoubleParameter(salary.TaxSalay, "应税工资");
+            // Taxable pay is negative when pay after withholdings is below the 5000 threshold, so
+            // only its decimals are checked.
+            validateDoubleParameter(Math.Abs(salary.TaxSalay), "应税工资");
             validateDoubleParameter(salary.FinalSalary, "税后工资");
             validateDoubleParameter(salary.BaseSocialSecruity, "社保");
             validateDoubleParameter(salary.Tax, "应税");
