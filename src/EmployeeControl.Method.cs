@@ -113,7 +113,8 @@ namespace calsalary
                             {
                                 throw new Exception("[" + emp.EmployeeName + "] " + "手机号不能为空");
                             }
-                            string Phone = item.F;
+                            // A phone typed into the sheet as a number comes back as a double.
+                            string Phone = Convert.ToString(item.F);
                             if (Phone.IndexOf("`") != -1)
                             {
                                 Phone = Phone.Replace("`", "");

@@ -171,7 +171,9 @@ namespace calsalary.Tests
             var rows = new List<Dictionary<string, object>>();
             foreach (var name in new[] { "赵一", "钱二", "孙三" })
             {
-                object[] values = { rows.Count + 1, name, "研发部", "工程师", "5301" + name.GetHashCode(), "1390000000" + rows.Count, new DateTime(2024, 5, 6), 10000, 8000, 0, 0 };
+                // The last phone is a number cell.
+                object phone = rows.Count == 2 ? (object)13900000002 : "1390000000" + rows.Count;
+                object[] values = { rows.Count + 1, name, "研发部", "工程师", "5301" + name.GetHashCode(), phone, new DateTime(2024, 5, 6), 10000, 8000, 0, 0 };
                 rows.Add(header.Values.Select((title, i) => new { title, i }).ToDictionary(c => (string)c.title, c => values[c.i]));
             }
             string sheet = Path.Combine(folder, "employees.xlsx");
@@ -180,6 +182,7 @@ namespace calsalary.Tests
             call(page, "btnImportEmpData_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "孙三", "钱二", "赵一" }, names(page));
             Assert.Equal(8000, new EmployeeService().getList()[0].BaseSocialSecurity);
+            Assert.Equal("13900000002", new EmployeeService().getList()[0].Phone);
         }
 
         [Fact]
