@@ -118,8 +118,8 @@ namespace calsalary.db
         public EmployeeEntity getEmployeeById(int employeeId)
         {
             Hashtable Parameters = new Hashtable();
-            Parameters.Add("$AttendanceId", employeeId);
-            return dbUtil.querySingle("select *,'test' as EmployeeName from attendance where AttendanceId = $AttendanceId", Parameters);
+            Parameters.Add("$EmployeeId", employeeId);
+            return dbUtil.querySingle("select * from " + tableName + " where EmployeeId = $EmployeeId", Parameters);
         }
 
         public int updateEntityById(EmployeeEntity entity)
