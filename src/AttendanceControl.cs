@@ -230,6 +230,10 @@ namespace calsalary
         /// <param name="e"></param>
         private void attendanceListDVDouClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             // Column 1 is the ID column bound to AttendanceId. The direct cast to long relies on
             // that column order and on the bound value being a long.
             long attendanceId = (long)attendanceListGV[1, e.RowIndex].Value;
