@@ -266,6 +266,7 @@ namespace calsalary
                 {
                     var form = new ProportionConfig();
                     form.ShowDialog();
+                    form.Dispose();
                 }
                 return;
             }
@@ -289,7 +290,7 @@ namespace calsalary
                 sfd.Title = "请选择您要保存文件的路径";
                 sfd.InitialDirectory = Application.StartupPath;
                 // The file name carries a timestamp, for example "考勤 - 20220603064255.csv".
-                sfd.FileName = "考勤 - " + System.DateTime.Now.ToString("yyyyMMddhhmmss") + ".csv";
+                sfd.FileName = "考勤 - " + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".csv";
                 sfd.Filter = "表格/Excel格式|*.csv";
                 if (sfd.ShowDialog() == DialogResult.OK)
                 {
@@ -367,6 +368,7 @@ namespace calsalary
                 {
                     var form = new ProportionConfig();
                     form.ShowDialog();
+                    form.Dispose();
                 }
                 return;
             }

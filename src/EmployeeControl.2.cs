@@ -74,7 +74,7 @@ namespace calsalary
             {
                 Title = "请选择您要保存文件的路径",
                 InitialDirectory = Config.getInitialDirectory(),
-                FileName = "员工数据-" + DateTime.Now.ToString("yyyyMMddhhmmss") + ".csv",
+                FileName = "员工数据-" + DateTime.Now.ToString("yyyyMMddHHmmss") + ".csv",
                 Filter = "表格/Excel格式|*.csv"
             };
             if (saveFileDialog.ShowDialog() != DialogResult.OK)
@@ -177,6 +177,7 @@ namespace calsalary
                     // After the configuration dialog closes the edit is not retried; the user has
                     // to click again.
                     proportionConfig.ShowDialog();
+                    proportionConfig.Dispose();
                 }
                 return;
             }

@@ -136,6 +136,7 @@ namespace calsalary
                 {
                     ProportionConfig proportionConfig = new ProportionConfig();
                     proportionConfig.ShowDialog();
+                    proportionConfig.Dispose();
                 }
                 return;
             }
