@@ -181,8 +181,9 @@ namespace calsalary.Tests
             answer(file(sheet), yes);
             call(page, "btnImportEmpData_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "孙三", "钱二", "赵一" }, names(page));
-            Assert.Equal(8000, new EmployeeService().getList()[0].BaseSocialSecurity);
-            Assert.Equal("13900000002", new EmployeeService().getList()[0].Phone);
+            EmployeeEntity last = new EmployeeService().getList()[0];
+            Assert.Equal(8000, last.BaseSocialSecurity);
+            Assert.Equal("13900000002", last.Phone);
         }
 
         [Fact]
