@@ -13,7 +13,7 @@ namespace calsalary.Tests
         public void noRowGivesNewEntityAndSumOverNoRowsLeavesZero()
         {
             Assert.Null(new ConfigService().getEntityByKey("proportion").Content);
-            Assert.Equal(0, new DepartmentService().getSalaryEntityByName("none").DepartmentId);
+            Assert.Equal(0, new DepartmentService().getEntityByName("none").DepartmentId);
             SumSalary sum = new SalaryDb().getLastMonIncome(1, "2026", "05");
             Assert.Equal(0, sum.LastMonthSumSalary);
             Assert.Equal(0, sum.LastMonthSumTax);

@@ -48,7 +48,7 @@ namespace calsalary.Tests
             });
             call(page, "showEditForm", new object[] { null });
             Assert.Equal(new[] { "研发部" }, names(page));
-            DepartmentEntity added = new DepartmentService().getSalaryEntityByName("研发部");
+            DepartmentEntity added = new DepartmentService().getEntityByName("研发部");
             Assert.Equal(1, added.DepartmentStatus);
             Assert.Equal("写代码", added.DepartmentDesc);
             Assert.NotNull(added.CreateTime);

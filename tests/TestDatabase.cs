@@ -93,7 +93,7 @@ namespace calsalary.Tests
         protected static long addDepartment(string name)
         {
             new DepartmentService().addDepartment(new DepartmentEntity { DepartmentName = name });
-            return new DepartmentService().getSalaryEntityByName(name).DepartmentId;
+            return new DepartmentService().getEntityByName(name).DepartmentId;
         }
 
         protected static long addEmployee(string name, long departmentId, string cardId, double salary = 20000, double socialBase = 10000, double fundBase = 10000)

@@ -42,7 +42,7 @@ namespace calsalary.db
         }
 
 
-        public DepartmentEntity GetSalaryByName(string departmentName)
+        public DepartmentEntity getDepartmentByName(string departmentName)
         {
             Hashtable Parameters = new Hashtable();
             Parameters.Add("$departmentName", departmentName);

@@ -17,9 +17,9 @@ namespace calsalary.service
             employDb = new EmployDb();
         }
 
-        public DepartmentEntity getSalaryEntityByName(string departmentName)
+        public DepartmentEntity getEntityByName(string departmentName)
         {
-            return departmentDb.GetSalaryByName(departmentName);
+            return departmentDb.getDepartmentByName(departmentName);
         }
 
         public DepartmentEntity getLastEntity()

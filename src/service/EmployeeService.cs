@@ -54,7 +54,7 @@ namespace calsalary.service
             foreach (var item in list)
             {
                 DepartmentService departmentService = new DepartmentService();
-                var depart = departmentService.getSalaryEntityByName(item.DepartmentName);
+                var depart = departmentService.getEntityByName(item.DepartmentName);
                 // A DepartmentId of 0 means no active department has that name, so the row counts
                 // as a failure and is not inserted.
                 if (depart.DepartmentId == 0)
