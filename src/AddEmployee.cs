@@ -81,7 +81,7 @@ namespace calsalary
             if (message == null)
             {
                 // An ID card that another active employee has is refused.
-                long ownerId = employeeService.getEmployeeCountByCardId(cardId.Text).EmployeeId;
+                long ownerId = employeeService.getEmployeeByCardId(cardId.Text).EmployeeId;
                 message = ownerId != 0 && ownerId != entity.EmployeeId ? "身份证号已存在" : null;
             }
             if (message != null)

@@ -96,7 +96,7 @@ namespace calsalary.Tests
             });
             call(page, "btnAddEmploy_Click", null, EventArgs.Empty);
             Assert.Equal(new[] { "王五" }, names(page));
-            EmployeeEntity added = new EmployeeService().getEmployeeCountByCardId("530102");
+            EmployeeEntity added = new EmployeeService().getEmployeeByCardId("530102");
             Assert.Equal("研发部", added.DepartmentName);
             Assert.Equal("2025-02-03 00:00:00", added.JoinDate);
             Assert.Equal(8000, added.Salary);

@@ -109,7 +109,7 @@ namespace calsalary.Tests
                 BaseSocialSecurity = socialBase,
                 BaseProvidentFund = fundBase
             });
-            return new EmployeeService().getEmployeeCountByCardId(cardId).EmployeeId;
+            return new EmployeeService().getEmployeeByCardId(cardId).EmployeeId;
         }
 
         /// <summary>Rates through the rates dialog: 8 + 2 + 0.5 % insurance, 12 % housing fund, 3 mutual fund.</summary>

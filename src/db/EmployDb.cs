@@ -139,10 +139,10 @@ namespace calsalary.db
         /// Matches active employees only, so a CardId used only by a deleted employee is not a
         /// duplicate.
         /// </summary>
-        public EmployeeEntity getEmployeeCoutByCardId(string  catdId)
+        public EmployeeEntity getEmployeeByCardId(string  cardId)
         {
             Hashtable parameters = new Hashtable();
-            parameters.Add("$CardId", catdId);
+            parameters.Add("$CardId", cardId);
             return dbUtil.querySingle("select ely.*,depart.DepartmentName from "+ tableName +" as ely " +
                 "join "+ joinTableName +" as depart " +
                 "on depart.DepartmentId = ely.DepartmentId " +

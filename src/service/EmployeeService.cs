@@ -72,8 +72,8 @@ namespace calsalary.service
                 }
                 // Each row is inserted before the next one is checked, so a CardId that appears
                 // twice in the same list counts once as a success and then as a repeat.
-                var employeeCount = getEmployeeCountByCardId(item.CardId);
-                if ( employeeCount.EmployeeId != 0)
+                var employee = getEmployeeByCardId(item.CardId);
+                if ( employee.EmployeeId != 0)
                 {
                     repeatCount++;
                     continue;
@@ -103,9 +103,9 @@ namespace calsalary.service
         /// </summary>
         /// <param name="cardId"></param>
         /// <returns></returns>
-        public EmployeeEntity getEmployeeCountByCardId(string cardId)
+        public EmployeeEntity getEmployeeByCardId(string cardId)
         {
-            return employDb.getEmployeeCoutByCardId(cardId);
+            return employDb.getEmployeeByCardId(cardId);
         }
         public int deleteEmployees(List<long> ids)
         {
