@@ -89,11 +89,10 @@ namespace calsalary.db
         {
             return dbUtil.getLastIdByName(tableName);
         }
-        public AttendanceEntity getAttendanceById(long employeeId)
+        public AttendanceEntity getAttendanceById(long attendanceId)
         {
             Hashtable Parameters = new Hashtable();
-            // The argument is matched against AttendanceId.
-            Parameters.Add("$AttendanceId", employeeId);
+            Parameters.Add("$AttendanceId", attendanceId);
             return dbUtil.querySingle("select a.* , e.EmployeeName from attendance a inner join employee e on a.EmployeeId = e.EmployeeId where AttendanceId = $AttendanceId", Parameters);
         }
         public int updateEntityById(AttendanceEntity entity)
