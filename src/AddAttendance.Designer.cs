@@ -93,7 +93,7 @@ namespace calsalary
             this.btnCancel.Style = Sunny.UI.UIStyle.Custom;
             this.btnCancel.TabIndex = 41;
             this.btnCancel.TabStop = false;
-            this.btnCancel.Click += new System.EventHandler(this.button2_Click);
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // btnOK
             // 

@@ -109,7 +109,7 @@ namespace calsalary
                 {
                     if (employeeId.SelectedItem != null)
                     {
-                        entity.EmployeeId = Convert.ToInt32(((SimpleEmployee)employeeId.SelectedItem).employeeId);
+                        entity.EmployeeId = ((SimpleEmployee)employeeId.SelectedItem).employeeId;
                     }
                     else
                     {
@@ -123,10 +123,9 @@ namespace calsalary
                 {
                     // In edit mode the employee comes from the stored record, since the combo box
                     // is disabled.
-                    AttendanceEntity  historyEntity  = new AttendanceEntity();
-                    historyEntity =  attendanceService.getAttendanceEntity(attendaceId);
+                    AttendanceEntity historyEntity = attendanceService.getAttendanceEntity(attendaceId);
 
-                    entity.EmployeeId = (int)historyEntity.EmployeeId;
+                    entity.EmployeeId = historyEntity.EmployeeId;
                 }
                     
                 entity.PersonLeave = double.Parse(this.personLeave.Text);
@@ -289,7 +288,7 @@ namespace calsalary
                 throw new Exception(msg + "不得超过2位小数");
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -349,9 +348,7 @@ namespace calsalary
             }
             else
             {
-                AttendanceEntity entity = new AttendanceEntity();
-
-                entity = attendanceService.getAttendanceEntity(attendaceId);
+                AttendanceEntity entity = attendanceService.getAttendanceEntity(attendaceId);
                 empId =(int)entity.EmployeeId;
             }
 
@@ -399,7 +396,7 @@ namespace calsalary
                 
                 double special = 5000;
                 //计算应税
-                double temptax = Math.Round(Convert.ToDouble(employeeEntity.Salary - basePro - basesoc - totalDis + totalAdd - special), 2);
+                double temptax = Math.Round(employeeEntity.Salary - basePro - basesoc - totalDis + totalAdd - special, 2);
                 // Only these text boxes feed SalaryEntity in CheckData, so a save stores what was
                 // last shown here.
                 this.salary.Text = employeeEntity.Salary.ToString();
@@ -436,7 +433,7 @@ namespace calsalary
         private double getSocialsecurityProportion(ConfigEntity entity)
         {
             //社保
-            double ProvidentProportion = 0;
+            double SocialsecurityProportion = 0;
 
             // With no config content all ratios stay 0, so nothing is withheld for pension or
             // insurance.
@@ -450,13 +447,13 @@ namespace calsalary
 
                 // Config holds percentages, so the three insurance rates are summed and divided by
                 // 100 to give one ratio.
-                ProvidentProportion = (p.endowmentInsurance + p.medicalInsurance + p.unemploymentInsurance) / 100;
+                SocialsecurityProportion = (p.endowmentInsurance + p.medicalInsurance + p.unemploymentInsurance) / 100;
 
 
 
             }
 
-            return ProvidentProportion;
+            return SocialsecurityProportion;
         }
 
 
@@ -553,7 +550,7 @@ namespace calsalary
 
             // Recomputed from the four stored deductions because the total itself is not stored on
             // the entity.
-            double totalDis = Convert.ToDouble(entity.PersonLeaveDiscount) + Convert.ToDouble(entity.LaterDsicount) + Convert.ToDouble(entity.OtherDiscount) + Convert.ToDouble(entity.SickLeaveDiscount);
+            double totalDis = entity.PersonLeaveDiscount + entity.LaterDsicount + entity.OtherDiscount + entity.SickLeaveDiscount;
 
             this.textBoxTotalDiscount.Text = Convert.ToString(totalDis);
 
