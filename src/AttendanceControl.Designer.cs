@@ -37,12 +37,12 @@ namespace calsalary
             this.attendanceListGV = new Sunny.UI.UIDataGridView();
             this.attendanceCheckBox = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cEmployeeName = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cAttendanceDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cPersonLeave = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cPersonLeaveDiscount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cAdjustLeave = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cAnnualLeave = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cWeddingLeave = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cLaterAccount = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cLaterDsicount = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -270,12 +270,12 @@ namespace calsalary
             this.attendanceListGV.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.attendanceCheckBox,
             this.ID,
-            this.dataGridViewTextBoxColumn1,
+            this.cEmployeeName,
             this.cAttendanceDate,
             this.cPersonLeave,
             this.cPersonLeaveDiscount,
+            this.cAdjustLeave,
             this.cAnnualLeave,
-            this.dataGridViewTextBoxColumn2,
             this.cWeddingLeave,
             this.cLaterAccount,
             this.cLaterDsicount,
@@ -337,13 +337,13 @@ namespace calsalary
             this.ID.Name = "ID";
             this.ID.Width = 150;
             // 
-            // dataGridViewTextBoxColumn1
+            // cEmployeeName
             // 
-            this.dataGridViewTextBoxColumn1.DataPropertyName = "EmployeeName";
-            this.dataGridViewTextBoxColumn1.HeaderText = "姓名";
-            this.dataGridViewTextBoxColumn1.MinimumWidth = 8;
-            this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
-            this.dataGridViewTextBoxColumn1.Width = 150;
+            this.cEmployeeName.DataPropertyName = "EmployeeName";
+            this.cEmployeeName.HeaderText = "姓名";
+            this.cEmployeeName.MinimumWidth = 8;
+            this.cEmployeeName.Name = "cEmployeeName";
+            this.cEmployeeName.Width = 150;
             // 
             // cAttendanceDate
             // 
@@ -369,21 +369,21 @@ namespace calsalary
             this.cPersonLeaveDiscount.Name = "cPersonLeaveDiscount";
             this.cPersonLeaveDiscount.Width = 150;
             // 
+            // cAdjustLeave
+            // 
+            this.cAdjustLeave.DataPropertyName = "AdjustLeave";
+            this.cAdjustLeave.HeaderText = "调休假(天)";
+            this.cAdjustLeave.MinimumWidth = 8;
+            this.cAdjustLeave.Name = "cAdjustLeave";
+            this.cAdjustLeave.Width = 150;
+            // 
             // cAnnualLeave
             // 
-            this.cAnnualLeave.DataPropertyName = "AdjustLeave";
-            this.cAnnualLeave.HeaderText = "调休假(天)";
+            this.cAnnualLeave.DataPropertyName = "AnnualLeave";
+            this.cAnnualLeave.HeaderText = "年假(天)";
             this.cAnnualLeave.MinimumWidth = 8;
             this.cAnnualLeave.Name = "cAnnualLeave";
             this.cAnnualLeave.Width = 150;
-            // 
-            // dataGridViewTextBoxColumn2
-            // 
-            this.dataGridViewTextBoxColumn2.DataPropertyName = "AnnualLeave";
-            this.dataGridViewTextBoxColumn2.HeaderText = "年假(天)";
-            this.dataGridViewTextBoxColumn2.MinimumWidth = 8;
-            this.dataGridViewTextBoxColumn2.Name = "dataGridViewTextBoxColumn2";
-            this.dataGridViewTextBoxColumn2.Width = 150;
             // 
             // cWeddingLeave
             // 
@@ -529,12 +529,12 @@ namespace calsalary
         private Sunny.UI.UIPagination attendancePagination;
         private System.Windows.Forms.DataGridViewCheckBoxColumn attendanceCheckBox;
         private System.Windows.Forms.DataGridViewTextBoxColumn ID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cEmployeeName;
         private System.Windows.Forms.DataGridViewTextBoxColumn cAttendanceDate;
         private System.Windows.Forms.DataGridViewTextBoxColumn cPersonLeave;
         private System.Windows.Forms.DataGridViewTextBoxColumn cPersonLeaveDiscount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cAdjustLeave;
         private System.Windows.Forms.DataGridViewTextBoxColumn cAnnualLeave;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn2;
         private System.Windows.Forms.DataGridViewTextBoxColumn cWeddingLeave;
         private System.Windows.Forms.DataGridViewTextBoxColumn cLaterAccount;
         private System.Windows.Forms.DataGridViewTextBoxColumn cLaterDsicount;
