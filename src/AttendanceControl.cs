@@ -106,17 +106,17 @@ namespace calsalary
             // the paged query returns null, the grid shows nothing.
             attendanceBind.Clear();
             //设置查询条件
-            AttendanceQueryConditions eqc = this.getAttendanceQueryConditions(offsize);
+            AttendanceQueryConditions conditions = this.getAttendanceQueryConditions(offsize);
             //获取全量数据
-            _attendances = attendanceService.getAttendances(eqc, false);
+            _attendances = attendanceService.getAttendances(conditions, false);
 
             //设置总数
             this.attendancePagination.TotalCount = (_attendances != null) ? _attendances.Count : 0;
             //设置每页显示数量
-            this.attendancePagination.PageSize = Config.getPageSize(); ;
+            this.attendancePagination.PageSize = Config.getPageSize();
 
             //分页查询
-            var attendances = attendanceService.getAttendances(eqc, true);
+            var attendances = attendanceService.getAttendances(conditions, true);
 
             if (attendances != null)
             {
@@ -137,7 +137,7 @@ namespace calsalary
         /// <returns></returns>
         private AttendanceQueryConditions getAttendanceQueryConditions(int offsize)
         {
-            AttendanceQueryConditions eqc = new AttendanceQueryConditions()
+            AttendanceQueryConditions conditions = new AttendanceQueryConditions()
             {
                 offsize = offsize,
                 employeeName = this.txtEmploy.Text,
@@ -146,7 +146,7 @@ namespace calsalary
                 attendanceStartDate = this.AttendanceStartDate.Text,
                 attendanceEndDate = this.AttendanceEndDate.Text
             };
-            return eqc;
+            return conditions;
         }
 
 
@@ -203,9 +203,9 @@ namespace calsalary
             //计算offsize
             int offsize = ((this.currentPageNo - 1) * Config.getPageSize());
             //设置查询条件
-            AttendanceQueryConditions eqc = this.getAttendanceQueryConditions(offsize);
+            AttendanceQueryConditions conditions = this.getAttendanceQueryConditions(offsize);
             //分页查询
-            var attendances = attendanceService.getAttendances(eqc, true);
+            var attendances = attendanceService.getAttendances(conditions, true);
             // This is a probe query for the next page. If that page has no rows, the counter is
             // put back, so the grid and currentPageNo stay on the last page that has data.
             if (attendances.Count == 0)
@@ -324,10 +324,10 @@ namespace calsalary
                 DialogResult dialogResult = MessageBox.Show("您确定要删除考勤记录以及对应的工资记录吗？", "确定", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (dialogResult == DialogResult.Yes)
                 {
-                    int deleteIndex = attendanceService.deleteAttendances(AttendanceIds);
+                    int deleteCount = attendanceService.deleteAttendances(AttendanceIds);
                     // A count of zero or less from the service is treated as a failure, and the
                     // list is not reloaded.
-                    if (deleteIndex > 0)
+                    if (deleteCount > 0)
                     {
                         this.getAttendanceList();
                         this.ShowInfoNotifier("删除成功");
@@ -346,16 +346,16 @@ namespace calsalary
 
         private void AddAttendanceRedactBtn()
         {
-            DataGridViewButtonColumn Employecheckbox = new DataGridViewButtonColumn();
+            DataGridViewButtonColumn dataGridViewButtonColumn = new DataGridViewButtonColumn();
             //表名
-            Employecheckbox.Name = "attendanceRedactBtn";
+            dataGridViewButtonColumn.Name = "attendanceRedactBtn";
             //显示的内容
-            Employecheckbox.HeaderText = "操作";
-            Employecheckbox.FlatStyle = FlatStyle.Flat;
+            dataGridViewButtonColumn.HeaderText = "操作";
+            dataGridViewButtonColumn.FlatStyle = FlatStyle.Flat;
             // The button column has no bound data, so NullValue supplies the "编辑" caption on every
             // row.
-            Employecheckbox.DefaultCellStyle.NullValue = "编辑";
-            attendanceListGV.Columns.Add(Employecheckbox);
+            dataGridViewButtonColumn.DefaultCellStyle.NullValue = "编辑";
+            attendanceListGV.Columns.Add(dataGridViewButtonColumn);
         }
 
         private void attendanceListGV_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -393,7 +393,7 @@ namespace calsalary
             ConfigService cs = new ConfigService();
             ConfigEntity ce = cs.getEntityByKey(cs.proportionKey);
             // Only a non-null Content counts as configured. ce itself must not be null.
-            return ce.Content == null ? false : true;
+            return ce.Content != null;
         }
     }
 
