@@ -31,20 +31,20 @@ namespace calsalary
                 {
                     // MiniExcel is queried without a header row, so row 0 is the header and
                     // columns are read through the dynamic letter keys A to K.
-                    List<dynamic> csv = MiniExcelLibs.MiniExcel.Query(path).ToList();
+                    List<dynamic> rows = MiniExcelLibs.MiniExcel.Query(path).ToList();
                     // A count of one or less means only the header or nothing was found, so an
                     // empty sheet is rejected before any header check.
-                    if (csv.Count <= 1)
+                    if (rows.Count <= 1)
                     {
                         throw new Exception("上传的数据不能为空");
                     }
-                    var One = csv[0];
+                    var headerRow = rows[0];
                     // The first eleven cells are joined with commas and must equal the configured
                     // title string exactly; any extra, missing or reordered column aborts the
                     // whole import.
-                    var css = One.A + "," + One.B + "," + One.C + "," + One.D + "," + One.E + "," + One.F + "," + One.G + "," +
-                        One.H + "," + One.I + "," + One.J + "," + One.K;
-                    if (css != title)
+                    var header = headerRow.A + "," + headerRow.B + "," + headerRow.C + "," + headerRow.D + "," + headerRow.E + "," + headerRow.F + "," + headerRow.G + "," +
+                        headerRow.H + "," + headerRow.I + "," + headerRow.J + "," + headerRow.K;
+                    if (header != title)
                     {
                         throw new Exception("内容与模板不一致,请确认好内容再导入");
                     }
@@ -57,16 +57,16 @@ namespace calsalary
                     double Bpf = 0;
                     if (config.Content != null)
                     {
-                        util.Proportion Data = Newtonsoft.Json.JsonConvert.DeserializeObject<util.Proportion>(config.Content);
-                        Bss = Data.baseSocialSecurity;
-                        Bpf = Data.baseProvidentFund;
+                        util.Proportion proportion = Newtonsoft.Json.JsonConvert.DeserializeObject<util.Proportion>(config.Content);
+                        Bss = proportion.baseSocialSecurity;
+                        Bpf = proportion.baseProvidentFund;
                     }
                     //校验数据后转换数据
                     List<entity.EmployeeEntity> insertArr = new List<entity.EmployeeEntity>();
                     // The start counter only skips the header row; no later row is skipped, even a
                     // blank one, which then fails the name check.
                     int start = 0;
-                    foreach (var item in csv)
+                    foreach (var item in rows)
                     {
                         if (start != 0)
                         {
