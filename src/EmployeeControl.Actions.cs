@@ -230,11 +230,7 @@ namespace calsalary
             // The most recent department decides whether any department exists; a null name is
             // treated as none.
             DepartmentEntity last = departmentService.getLastEntity();
-            bool flag = false;
-            if(last.DepartmentName != null) {
-                flag = true;
-            }
-            return flag;
+            return last.DepartmentName != null;
         }
 
         /// <summary>

@@ -77,10 +77,9 @@ namespace calsalary
         {
 
             employBind.Clear();
-            EmployQueryConditions conditions;
             // The offset passed is zero-based, so page 1 gives an offset of 0 and page 3 gives 2.
             int offsize = currentPage-1;
-            conditions = getEmployQueryConditions(offsize);
+            EmployQueryConditions conditions = getEmployQueryConditions(offsize);
             // The call with false drives the pager's total count, and the call with true gives the
             // rows shown on the page. Both use the same conditions, so the total and the page stay
             // consistent.
@@ -193,8 +192,7 @@ namespace calsalary
         {
             currentPage++;
 
-            EmployQueryConditions conditions;
-            conditions = getEmployQueryConditions(currentPage - 1);
+            EmployQueryConditions conditions = getEmployQueryConditions(currentPage - 1);
             // Going past the last page leaves an empty result, so the page number is stepped back
             // and the grid keeps its rows.
             if (employeeService.getListLimit(conditions, true).Count == 0)
