@@ -38,10 +38,10 @@ namespace calsalary
             InitializeComponent();
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             this.attendanceControl = attendanceControl;
-            List<SimpleEmployee> employee = new List<SimpleEmployee>();
+            List<SimpleEmployee> employees = new List<SimpleEmployee>();
             foreach (EmployeeEntity e in employeeService.getList())
             {
-                employee.Add(new SimpleEmployee(e.EmployeeId, e.EmployeeName));
+                employees.Add(new SimpleEmployee(e.EmployeeId, e.EmployeeName));
             }
 
 
@@ -51,7 +51,7 @@ namespace calsalary
 
             employeeId.ValueMember = "employeeId";
 
-            employeeId.DataSource = employee;
+            employeeId.DataSource = employees;
 
             this.flag = flag;
             if (this.flag == OparateType.add) {

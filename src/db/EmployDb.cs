@@ -51,12 +51,12 @@ namespace calsalary.db
                 " on depart.DepartmentId = ely.DepartmentId where ely.EmployeeId = $EmployeeId");
             Hashtable resultParameters = new Hashtable();
             resultParameters.Add("$EmployeeId", parameters["EmployeeId"]);
-            var employeeEntity = dbUtil.query(sql.ToString(), resultParameters);
+            var employees = dbUtil.query(sql.ToString(), resultParameters);
             // Returns null unless exactly one row matches. There is no status filter, so a deleted
             // employee can still be returned.
-            if(employeeEntity != null && employeeEntity.Count == 1)
+            if(employees != null && employees.Count == 1)
             {
-                return employeeEntity[0];
+                return employees[0];
             }
             return null;
         }

@@ -102,7 +102,7 @@ namespace calsalary.db
             param.Add("$attendanceYear", attendanceYear);
             param.Add("$attendanceMonth", attendanceMonth);
 
-            DbUtil<SumSalary> db = new DbUtil<SumSalary>(); ;
+            DbUtil<SumSalary> db = new DbUtil<SumSalary>();
 
             List<SumSalary> list = db.query(sql, param);
 
@@ -138,10 +138,10 @@ namespace calsalary.db
         {
             DbUtil<SalaryEntity> db = new DbUtil<SalaryEntity>();
 
-            List<String>  flist = new List<string>() { "SalaryId" };
+            List<String>  notUpdate = new List<string>() { "SalaryId" };
 
             // Updates by AttendanceId and leaves SalaryId out of the SET list.
-            return db.updateById(entity, tableName, "AttendanceId", flist);
+            return db.updateById(entity, tableName, "AttendanceId", notUpdate);
 
         }
 
